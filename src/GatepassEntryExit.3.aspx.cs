@@ -15,7 +15,6 @@ using wc = System.Web.UI.WebControls;
 
 using System.Collections.Generic;
 
-using ExtendedDropDownList;
 
 #endregion
 
@@ -67,6 +66,24 @@ public partial class GatePassEntryExit : System.Web.UI.Page
         }
         #endregion
 
+        Session["usercode"] = Request.QueryString["usercode"];
+        Session["collegecode"] = Request.QueryString["collegecode"];
+        Session["appuserid"] = Request.QueryString["appuserid"];
+
+        user_code = Session["usercode"].ToString();
+        college_code = Session["collegecode"].ToString();
+
+        switch (Request.QueryString["from"])
+        {
+
+            case "from_requestview":
+                masterpagename = "~/LSsMaster.master";
+                break;
+            default:
+                masterpagename = "~/college/collegemenu.master";
+                break;
+        }
+
 
     }
     #endregion
@@ -94,12 +111,13 @@ public partial class GatePassEntryExit : System.Web.UI.Page
         System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection(ConfigurationManager.AppSettings["Sqlcon"]);
         {
             DataSet ds = new DataSet();
-            string sql = "select college_name from Collegemaster where Affliated='0'";
+            string sql = "select college_code,college_name from Collegemaster where Affliated='0'";
             SqlDataAdapter sda = new SqlDataAdapter(sql, con);
             sda.Fill(ds, "college");
-            // With no DataValueField set, each item's value is the same as its college_name text.
+            // Each item's value is its college_code, which loaddepartment matches on.
             ddl_college.DataSource = ds;
             ddl_college.DataTextField = "college_name";
+            ddl_college.DataValueField = "college_code";
             ddl_college.DataBind();
             loaddepartment();
         }

@@ -155,7 +155,7 @@ namespace ASP {
                         "                      <td>\r\n                                    "));
 
 
-            System.Web.UI.WebControls.Label __ctrl14 = this.__BuildControllbl_state1();
+            System.Web.UI.WebControls.Label __ctrl14 = this.BuildStateLabel();
 
             __parser.AddParsedSubObject(__ctrl14);
 
@@ -164,7 +164,7 @@ namespace ASP {
                         "n=\"2\">\r\n                                    "));
 
 
-            System.Web.UI.WebControls.TextBox __ctrl15 = this.__BuildControltxt_state1();
+            System.Web.UI.WebControls.TextBox __ctrl15 = this.BuildStateTextBox();
 
             __parser.AddParsedSubObject(__ctrl15);
 
@@ -172,7 +172,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                \r\n                                    "));
 
 
-            System.Web.UI.WebControls.Label __ctrl16 = this.__BuildControllbl_pincode1();
+            System.Web.UI.WebControls.Label __ctrl16 = this.BuildPincodeLabel();
 
             __parser.AddParsedSubObject(__ctrl16);
 
@@ -180,7 +180,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                \r\n                                    "));
 
 
-            System.Web.UI.WebControls.TextBox __ctrl17 = this.__BuildControltxt_pincode1();
+            System.Web.UI.WebControls.TextBox __ctrl17 = this.BuildPincodeTextBox();
 
             __parser.AddParsedSubObject(__ctrl17);
 
@@ -190,7 +190,7 @@ namespace ASP {
                         "                     <td>\r\n                                    "));
 
 
-            System.Web.UI.WebControls.Label __ctrl18 = this.__BuildControllbl_contperson();
+            System.Web.UI.WebControls.Label __ctrl18 = this.BuildContactPersonLabel();
 
             __parser.AddParsedSubObject(__ctrl18);
 
@@ -199,7 +199,7 @@ namespace ASP {
                         "                                  "));
 
 
-            System.Web.UI.WebControls.TextBox __ctrl19 = this.__BuildControltxt_contperson();
+            System.Web.UI.WebControls.TextBox __ctrl19 = this.BuildContactPersonTextBox();
 
             __parser.AddParsedSubObject(__ctrl19);
 
@@ -209,7 +209,7 @@ namespace ASP {
                         "                             "));
 
 
-            System.Web.UI.WebControls.Label __ctrl20 = this.__BuildControllbl_name3();
+            System.Web.UI.WebControls.Label __ctrl20 = this.BuildNameLabel();
 
             __parser.AddParsedSubObject(__ctrl20);
 
@@ -217,7 +217,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                              </td>\r\n                               <td colspan=\"3\">\r\n                                    "));
 
 
-            System.Web.UI.WebControls.TextBox __ctrl21 = this.__BuildControltxt_name3();
+            System.Web.UI.WebControls.TextBox __ctrl21 = this.BuildNameTextBox();
 
             __parser.AddParsedSubObject(__ctrl21);
 
@@ -225,7 +225,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                     "));
 
 
-            System.Web.UI.WebControls.Label __ctrl22 = this.__BuildControllbl_mobileno();
+            System.Web.UI.WebControls.Label __ctrl22 = this.BuildMobileNoLabel();
 
             __parser.AddParsedSubObject(__ctrl22);
 
@@ -233,7 +233,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                               \r\n                                    "));
 
 
-            System.Web.UI.WebControls.TextBox __ctrl23 = this.__BuildControltxt_mobileno();
+            System.Web.UI.WebControls.TextBox __ctrl23 = this.BuildMobileNoTextBox();
 
             __parser.AddParsedSubObject(__ctrl23);
 
@@ -244,7 +244,7 @@ namespace ASP {
                         "                      "));
 
 
-            System.Web.UI.WebControls.Label __ctrl24 = this.__BuildControllbl_entryby1();
+            System.Web.UI.WebControls.Label __ctrl24 = this.BuildEntryByLabel();
 
             __parser.AddParsedSubObject(__ctrl24);
 
@@ -253,7 +253,7 @@ namespace ASP {
                         "lspan=\"2\">\r\n                                    "));
 
 
-            System.Web.UI.WebControls.RadioButton __ctrl25 = this.__BuildControlrb_materialinsveh();
+            System.Web.UI.WebControls.RadioButton __ctrl25 = this.BuildInstitutionVehicleRadio();
 
             __parser.AddParsedSubObject(__ctrl25);
 
@@ -261,7 +261,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                               &nbsp;&nbsp;\r\n                                    "));
 
 
-            System.Web.UI.WebControls.RadioButton __ctrl26 = this.__BuildControlrb_materialotherveh();
+            System.Web.UI.WebControls.RadioButton __ctrl26 = this.BuildOtherVehicleRadio();
 
             __parser.AddParsedSubObject(__ctrl26);
 
@@ -275,7 +275,7 @@ namespace ASP {
 
             // Both entry-by panels are always built and added. Which one the user sees depends on
             // their own style, not on this method.
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl27 = this.__BuildControldiv_metr_entryby();
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl27 = this.BuildMaterialEntryByDiv();
 
             __parser.AddParsedSubObject(__ctrl27);
 
@@ -283,7 +283,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
 
 
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl28 = this.__BuildControldiv_metr_others();
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl28 = this.BuildMaterialOthersDiv();
 
             __parser.AddParsedSubObject(__ctrl28);
 

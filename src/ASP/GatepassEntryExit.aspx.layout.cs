@@ -199,12 +199,16 @@ namespace ASP
         private RadioButton BuildInstitutionVehicleRadio()
         {
             rb_materialinsveh = BuildVehicleRadio("rb_materialinsveh", "Institution Vehicle", true);
+            rb_materialinsveh.AutoPostBack = true;
+            rb_materialinsveh.CheckedChanged += rb_materialinsveh_CheckedChanged;
             return rb_materialinsveh;
         }
 
         private RadioButton BuildOtherVehicleRadio()
         {
             rb_materialotherveh = BuildVehicleRadio("rb_materialotherveh", "Others", false);
+            rb_materialotherveh.AutoPostBack = true;
+            rb_materialotherveh.CheckedChanged += rb_materialotherveh_CheckedChanged;
             return rb_materialotherveh;
         }
 

@@ -246,6 +246,16 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl42);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                </td>\r\n                            </tr>\r\n           " +
                         "             </table>\r\n                    "));
+            // The student's transport, leave and registered visitors belong to the admitted student.
+            @__parser.AddParsedSubObject(this.__BuildControldiv_entryexit());
+            @__parser.AddParsedSubObject(this.__BuildControldiv_entryexitown());
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<table><tr><td>"));
+            foreach (System.Web.UI.Control leave in new System.Web.UI.Control[] { this.__BuildControllbl_leave(), this.__BuildControllbl_from(), this.__BuildControltxt_fromdate(), this.__BuildControlCalendarExtender1(), this.__BuildControllbl_to(), this.__BuildControltxt_todate(), this.__BuildControlCalendarExtender2(), this.__BuildControllbl_leatype(), this.__BuildControltxt_leatype(), this.__BuildControllbl_preleave(), this.__BuildControlButngo(), this.__BuildControllbl_error1() })
+                @__parser.AddParsedSubObject(leave);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td></tr><tr><td>"));
+            foreach (System.Web.UI.Control visitor in new System.Web.UI.Control[] { this.__BuildControllbl_regvisit(), this.__BuildControlimageregvisitfar(), this.__BuildControlImageButton3(), this.__BuildControlimageregvisitmon(), this.__BuildControlImageButton1(), this.__BuildControlimageregvisitgaur() })
+                @__parser.AddParsedSubObject(visitor);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td></tr></table>"));
             return @__ctrl;
         }
         

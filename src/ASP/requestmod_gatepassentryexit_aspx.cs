@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using FarPoint.Web.Spread;
     using System.Drawing;
     
     

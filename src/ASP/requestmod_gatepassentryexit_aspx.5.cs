@@ -8,10 +8,11 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.Drawing;
 using DravanoDataAccess;
-using WebComponents;
 using System.Data.OleDb;
 
-public partial class GatePassEntryExit : System.Web.UI.Page
+namespace ASP
+{
+public partial class requestmod_gatepassentryexit_aspx
 {
     /// <summary>
     /// These fragments are raw table markup spliced between controls in the builder methods.
@@ -19,11 +20,6 @@ public partial class GatePassEntryExit : System.Web.UI.Page
     /// cell it is in, and TableClose must end the sequence or the markup is left unbalanced.
     /// </summary>
     private const string TableOpen = "\r\n                                    <table>\r\n                                        <tr>\r\n                                            <td>\r\n                                                ";
-    /// <summary>
-    /// Closes the current cell and opens the next one in the same row. Each label and each textbox
-    /// therefore gets its own cell, and all of a section's fields share a single row.
-    /// </summary>
-    private const string CellBreak = "\r\n                                            </td>\r\n                                            <td>\r\n                                                ";
     /// <summary>
     /// Same as CellBreak, but the new cell spans two columns. It is used only before txt_drop, so
     /// that field is wider than the other inputs.
@@ -45,6 +41,31 @@ public partial class GatePassEntryExit : System.Web.UI.Page
     /// the control in the tree are the same instance. The skin is applied first, so the property
     /// values set after it take precedence over the skin.
     /// </summary>
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllbl_ownvehno()
+    {
+        System.Web.UI.WebControls.Label lbl_ownvehno;
+        lbl_ownvehno = new System.Web.UI.WebControls.Label();
+        this.lbl_ownvehno = lbl_ownvehno;
+        lbl_ownvehno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_ownvehno.ID = "lbl_ownvehno";
+        ((System.Web.UI.IAttributeAccessor)(lbl_ownvehno)).SetAttribute("Style", "top: 10px; left: 6px;");
+        lbl_ownvehno.Text = "Vehicle No";
+        return lbl_ownvehno;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.TextBox __BuildControltxt_ownvehno()
+    {
+        System.Web.UI.WebControls.TextBox txt_ownvehno;
+        txt_ownvehno = new System.Web.UI.WebControls.TextBox();
+        this.txt_ownvehno = txt_ownvehno;
+        txt_ownvehno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_ownvehno.ID = "txt_ownvehno";
+        txt_ownvehno.CssClass = "txtcaps txtheight2";
+        return txt_ownvehno;
+    }
+
     [System.Diagnostics.DebuggerNonUserCode]
     private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlftext_ownvehno()
     {
@@ -688,4 +709,5 @@ public partial class GatePassEntryExit : System.Web.UI.Page
         ((System.Web.UI.IAttributeAccessor)(imageregvisitgaur)).SetAttribute("Style", "height: 110px; width: 130px;");
         return imageregvisitgaur;
     }
+}
 }
