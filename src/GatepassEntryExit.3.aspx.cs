@@ -62,6 +62,7 @@ public partial class GatePassEntryExit : System.Web.UI.Page
                 divper.Visible = true;
                 materialentryexit.Visible = false;
                 lbl_name.Text = Convert.ToString(Session["Staff_Name"]);
+                SetNow();
             }
         }
         #endregion

@@ -86,6 +86,8 @@ namespace ASP {
                 + "<a href=\"#\" onclick=\"return opensection('div_material')\">Material</a> | "
                 + "<a href=\"#\" onclick=\"return opensection('div_vehicle')\">Vehicle</a></div>\r\n",
                 this.__BuildControldiv_visitor(), this.__BuildControldiv_parent(), this.__BuildControldiv_staff(), this.__BuildControldiv_material());
+            this.gv_items = new GridView { ID = "gv_items" };
+            this.div_matitem.Controls.Add(this.gv_items);
 
             HtmlGenericControl vehicle = BuildDiv("div_vehicle", "display: none;");
             Add(vehicle, "<table><tr><td>", this.__BuildControlrb_vehiclein(), this.__BuildControlrb_vehicleout(), "</td><td>",
