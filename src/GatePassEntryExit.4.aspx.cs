@@ -15,7 +15,7 @@ public partial class GatePassEntryExit
     const string TimeFormat = "h:mm tt";
 
     /// <summary>The material entry's item list, filled by btn_add_Click.</summary>
-    protected GridView gv_items;
+    protected Literal lit_items;
 
     #region ALERT
 
@@ -328,21 +328,14 @@ public partial class GatePassEntryExit
 
     #region MATERIAL
 
-    DataTable Items
+    /// <summary>
+    /// The entry's items (name, quantity, measure), kept in view state across postbacks as one
+    /// string: a line an item, tab between its fields.
+    /// </summary>
+    List<string[]> Items
     {
-        get
-        {
-            DataTable items = ViewState["items"] as DataTable;
-            if (items == null)
-            {
-                items = new DataTable("items");
-                items.Columns.Add("Item");
-                items.Columns.Add("Quantity");
-                items.Columns.Add("Measure");
-                ViewState["items"] = items;
-            }
-            return items;
-        }
+        get { return Convert.ToString(ViewState["items"]).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(line => line.Split('\t')).ToList(); }
+        set { ViewState["items"] = string.Join("\n", value.Select(item => string.Join("\t", item))); }
     }
 
     protected void btn_add_Click(object sender, EventArgs e)
@@ -353,31 +346,33 @@ public partial class GatePassEntryExit
             ShowAlert("Enter the item name and its quantity as a number");
             return;
         }
-        Items.Rows.Add(txt_itemname.Text.Trim(), txt_qty.Text.Trim(), txt_measure.Text.Trim());
+        List<string[]> items = Items;
+        items.Add(new[] { txt_itemname.Text.Trim(), txt_qty.Text.Trim(), txt_measure.Text.Trim() });
+        Items = items;
         txt_itemname.Text = txt_qty.Text = txt_measure.Text = "";
     }
 
     protected void btn_materialok_Click(object sender, EventArgs e)
     {
-        if (Items.Rows.Count == 0)
+        if (Items.Count == 0)
         {
             ShowAlert("Add the items first");
             return;
         }
         TextBox name = rb_materialinsveh.Checked ? txt_drivname : txt_bbyname;
         int gatePassNo = SaveEntry("Material", rb_matin.Checked, txt_materialdate, txt_materialtime, rb_ordmaterial.Checked ? txt_suppliername.Text.Trim() : name.Text.Trim(), "", div_material);
-        foreach (DataRow item in Items.Rows)
+        foreach (string[] item in Items)
             dacc.update("insert into GatePassItem (Gate_Pass_No, Item_Name, Quantity, Measure) values (@no, @item, @qty, @measure)",
-                "@no", gatePassNo, "@item", item["Item"], "@qty", item["Quantity"], "@measure", item["Measure"]);
-        Items.Rows.Clear();
+                "@no", gatePassNo, "@item", item[0], "@qty", item[1], "@measure", item[2]);
+        Items = new List<string[]>();
         ShowAlert("Saved. Gate pass no " + gatePassNo);
     }
 
     protected override void OnPreRender(EventArgs e)
     {
         base.OnPreRender(e);
-        gv_items.DataSource = Items;
-        gv_items.DataBind();
+        string rows = string.Concat(Items.Select(item => "<tr><td>" + string.Join("</td><td>", item.Select(v => System.Web.HttpUtility.HtmlEncode(v))) + "</td></tr>"));
+        lit_items.Text = rows == "" ? "" : "<table id=\"tbl_items\"><tr><th>Item</th><th>Quantity</th><th>Measure</th></tr>" + rows + "</table>";
     }
 
     #endregion

@@ -182,6 +182,7 @@ window.addEventListener('load', function () {
     if (open && document.referrer.split('?')[0] === location.href.split('?')[0]) opensection(open);
     [visitorinoutclr, rb_indcompname, visitorappoint, rbvisitormeet, visitorreturn, checkstudadmit, checkstudadmitmeet, checkstaffrbowninst,
         rbmaterial, materialentryby, rbvehicletype, vehicelapstatus].forEach(function (f) { f(); });
+    show('div_matitem', !!$('tbl_items'));
     var vehyes = $('div_vehyes');
     if (vehyes) show('div_vehyes', checked('rb_vehyes'));
 });

@@ -86,8 +86,8 @@ namespace ASP {
                 + "<a href=\"#\" onclick=\"return opensection('div_material')\">Material</a> | "
                 + "<a href=\"#\" onclick=\"return opensection('div_vehicle')\">Vehicle</a></div>\r\n",
                 this.__BuildControldiv_visitor(), this.__BuildControldiv_parent(), this.__BuildControldiv_staff(), this.__BuildControldiv_material());
-            this.gv_items = new GridView { ID = "gv_items" };
-            this.div_matitem.Controls.Add(this.gv_items);
+            this.lit_items = new Literal { ID = "lit_items" };
+            this.div_matitem.Controls.Add(this.lit_items);
 
             HtmlGenericControl vehicle = BuildDiv("div_vehicle", "display: none;");
             Add(vehicle, "<table><tr><td>", this.__BuildControlrb_vehiclein(), this.__BuildControlrb_vehicleout(), "</td><td>",
@@ -104,6 +104,48 @@ namespace ASP {
             Add(this.divper, vehicle);
             Add(form, this.divper, this.materialentryexit);
             Add(@__ctrl, form, "\r\n</body>\r\n</html>\r\n");
+            BalanceDivs(form);
+        }
+
+        /// <summary>
+        /// The literal markup's blank placeholder leaves table and div tags of the literals around it
+        /// unclosed or closing tags opened in it. Each div renders its content with its own tags
+        /// balanced, so every panel keeps its controls inside it.
+        /// </summary>
+        private static void BalanceDivs(Control parent) {
+            foreach (Control child in parent.Controls) {
+                if (child is HtmlGenericControl && ((HtmlGenericControl)child).TagName == "div")
+                    child.SetRenderMethodDelegate(RenderBalanced);
+                BalanceDivs(child);
+            }
+        }
+
+        private static readonly System.Text.RegularExpressions.Regex Tag = new System.Text.RegularExpressions.Regex(@"<(/?)(div|table|tbody|tr|td|th|center)\b[^>]*>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+
+        private static void RenderBalanced(HtmlTextWriter writer, Control container) {
+            System.IO.StringWriter content = new System.IO.StringWriter();
+            HtmlTextWriter inner = new HtmlTextWriter(content);
+            foreach (Control child in container.Controls)
+                child.RenderControl(inner);
+            System.Collections.Generic.List<string> open = new System.Collections.Generic.List<string>();
+            string html = Tag.Replace(content.ToString(), m => {
+                string name = m.Groups[2].Value.ToLowerInvariant();
+                if (m.Groups[1].Value == "") {
+                    open.Add(name);
+                    return m.Value;
+                }
+                int at = open.LastIndexOf(name);
+                if (at < 0)
+                    return "";
+                string closed = "";
+                for (int i = open.Count - 1; i >= at; i--)
+                    closed += "</" + open[i] + ">";
+                open.RemoveRange(at, open.Count - at);
+                return closed;
+            });
+            writer.Write(html);
+            for (int i = open.Count - 1; i >= 0; i--)
+                writer.Write("</" + open[i] + ">");
         }
     }
 }
