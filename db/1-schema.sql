@@ -2,7 +2,7 @@
 CREATE TABLE Collegemaster (college_code INTEGER PRIMARY KEY, college_name TEXT, Affliated TEXT);
 CREATE TABLE Department (Department_Code INTEGER PRIMARY KEY, Department_Name TEXT, College_Code INTEGER);
 CREATE TABLE staffmaster (staff_code TEXT PRIMARY KEY, staff_name TEXT, dept_name TEXT, desig_name TEXT, smartcard_no TEXT, mobile TEXT, staff_type TEXT);
-CREATE TABLE Vehicle_Master (Veh_ID TEXT PRIMARY KEY, Veh_Type TEXT, Route TEXT, Driver_Name TEXT, Driver_Mobile TEXT, Stage_Name TEXT, Insurance_Status TEXT, FC_Status TEXT, Licence_Status TEXT, Approved_By TEXT, Approved_Dept TEXT, Approved_Desig TEXT);
+CREATE TABLE Vehicle_Master (Veh_ID TEXT PRIMARY KEY, Veh_Type TEXT, Route TEXT, Driver_Name TEXT, Driver_Mobile TEXT, Stage_Name TEXT, Insurance_Status TEXT, FC_Status TEXT, Licence_Status TEXT);
 CREATE TABLE Stage_Master (Stage_Name TEXT PRIMARY KEY);
 CREATE TABLE Registration (Roll_No TEXT PRIMARY KEY, Stud_Name TEXT, Degree TEXT, Dept_Name TEXT, Semester TEXT, Sections TEXT, Father_Name TEXT, Father_Mobile TEXT, Mother_Name TEXT, Guardian_Name TEXT, Stud_Type TEXT, Father_Photo TEXT, Mother_Photo TEXT, Guardian_Photo TEXT);
 CREATE TABLE StudentLeave (Roll_No TEXT, From_Date TEXT, To_Date TEXT, Leave_Type TEXT);

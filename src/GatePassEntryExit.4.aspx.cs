@@ -38,7 +38,7 @@ public partial class GatePassEntryExit
     /// First load: every section's date box holds today's date and its time box the current time.
     /// The company/individual and return choices and the return time lists are made ready.
     /// </summary>
-    void SetNow()
+    void SetEntryDefaults()
     {
         foreach (TextBox box in new[] { txt_visitdate, txt_pardate, txt_satffdate, txt_materialdate, txt_vehicledate })
             box.Text = DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture);

@@ -62,7 +62,7 @@ public partial class GatePassEntryExit : System.Web.UI.Page
                 divper.Visible = true;
                 materialentryexit.Visible = false;
                 lbl_name.Text = Convert.ToString(Session["Staff_Name"]);
-                SetNow();
+                SetEntryDefaults();
             }
         }
         #endregion
@@ -151,6 +151,7 @@ public partial class GatePassEntryExit : System.Web.UI.Page
     #region DROPDOWNEVENTS
     protected void ddl_college_OnSelectedIndexchanged(object sender, EventArgs e)
     {
+        loaddepartment();
     }
     #endregion
 

@@ -43,6 +43,9 @@ public class PageTests
             Assert.Contains(id, browser.Html);
         Assert.Matches("id=\"txt_visitdate\"", browser.Html);
         Assert.Equal(System.DateTime.Now.ToString("dd/MM/yyyy"), browser.Value("txt_satffdate"));
+        browser.Post(F("ddl_college", "14"), "ddl_college");
+        Assert.Contains(">Commerce</option>", browser.Html);
+        Assert.DoesNotContain(">Computer Science</option>", browser.Html);
     }
 
     [Fact]

@@ -84,7 +84,11 @@ function pgetname(name) { return lookup('studname', name, student, photos); }
 function getstuddetfrmfather(name) { return lookup('father', name, student, photos); }
 function getdetfrmmob(mobile) { return lookup('fathermobile', mobile, student, photos); }
 function checkprno(roll) { return lookup('rollno', roll, {}, found('prnomsg', 'Roll no')); }
-function checkstudadmit() { show('div_adm_stud', checked('rb_adm_stud')); show('div_notadm_stud', checked('rb_notadm_stud')); return true; }
+function checkstudadmit() {
+    show('div_adm_stud', checked('rb_adm_stud')); show('div_notadm_stud', checked('rb_notadm_stud'));
+    show('div_entryexit', true); show('div_entryexitown', true);
+    return true;
+}
 function checkstudadmitmeet() {
     show('div_meetstaff', checked('rb_meetstaff')); show('div_meetoffice', checked('rb_meetoffice')); show('div_meetothers', checked('rb_meetothers'));
     return true;
@@ -127,6 +131,7 @@ var purchase = ['purordno', 'addr', 'suppliername', 'city1', 'dist', 'state1', '
 function rbmaterial() {
     purchase.forEach(function (f) { show('txt_' + f, checked('rb_ordmaterial')); show('lbl_' + f, checked('rb_ordmaterial')); });
     show('div_ordermaterial', true);
+    show('div_material_others', true);
     return true;
 }
 function materialinoutclr() { clearboxes('div_material'); return true; }
@@ -137,7 +142,9 @@ function getmatpurdet(order) {
 function checkpono(order) { return lookup('order', order, {}, found('ponomsg', 'Order no')); }
 function getmatentbyinsvehdet(vehicle) { return lookup('vehicle', vehicle, { Driver_Name: 'txt_drivname', Veh_Type: 'txt_vehitype', Driver_Mobile: 'txt_mobno' }); }
 function getitemdet(item) { return lookup('item', item, { Measure: 'txt_measure' }); }
-function validmaterial() { return required(checked('rb_ordmaterial') ? ['txt_purordno'] : []); }
+function validmaterial() {
+    return required((checked('rb_ordmaterial') ? ['txt_purordno'] : []).concat($('tbl_items') ? [] : ['txt_itemname', 'txt_qty']));
+}
 function btnmaterialclear() { return clearboxes('div_material'); }
 
 // Vehicle
@@ -145,7 +152,7 @@ function vehicleinoutclr() { clearboxes('div_vehicle'); return true; }
 function rbvehicletype() { show('div_instvehicle', checked('rb_instuveh')); show('div_othervehicle', checked('rb_otherveh')); return true; }
 function vehicelapstatus() { show('appstatus_yes', checked('rb_appstyes')); return true; }
 function getvehicledetail(vehicle) {
-    return lookup('vehicle', vehicle, { Route: 'txt_rut', Driver_Name: 'txt_driver1', Insurance_Status: 'txt_insurstatus', FC_Status: 'txt_fcstatus', Licence_Status: 'txt_licstatus', Approved_By: 'txt_personname', Approved_Dept: 'txt_depart', Approved_Desig: 'txt_design' });
+    return lookup('vehicle', vehicle, { Route: 'txt_rut', Driver_Name: 'txt_driver1', Insurance_Status: 'txt_insurstatus', FC_Status: 'txt_fcstatus', Licence_Status: 'txt_licstatus' });
 }
 function checkvehid(vehicle) { return lookup('vehicle', vehicle, {}, found('vehmsg', 'Vehicle')); }
 function getvehiappdet(name) { return lookup('staffname', name, { dept_name: 'txt_depart', desig_name: 'txt_design' }); }

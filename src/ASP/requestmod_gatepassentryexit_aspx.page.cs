@@ -70,7 +70,8 @@ namespace ASP {
             scriptManager.EnablePageMethods = true;
             this.HiddenField1 = new HiddenField { ID = "HiddenField1" };
             this.lbl_name = new Label { ID = "lbl_name" };
-            this.ddl_college = new DropDownList { ID = "ddl_college" };
+            this.ddl_college = new DropDownList { ID = "ddl_college", AutoPostBack = true };
+            this.ddl_college.SelectedIndexChanged += this.ddl_college_OnSelectedIndexchanged;
             this.ddl_dept = new DropDownList { ID = "ddl_dept" };
             this.btn_go = BuildButton("btn_go", "Go");
             this.btn_delete = BuildButton("btn_delete", "Delete");
