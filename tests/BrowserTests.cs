@@ -59,7 +59,11 @@ public sealed class BrowserTests : IDisposable
     {
         driver.FindElement(By.LinkText("Vehicle")).Click();
         Id("txt_vehicleno2").SendKeys("TN38 C");
-        IWebElement item = wait.Until(d => d.FindElement(By.XPath("//li[text()='TN38 CD 5678']")));
+        IWebElement item = wait.Until(d =>
+        {
+            var items = d.FindElements(By.XPath("//input[@id='txt_vehicleno2']/following-sibling::ul[1]/li"));
+            return items.Count == 1 && items[0].Text == "TN38 CD 5678" ? items[0] : null;
+        });
         new OpenQA.Selenium.Interactions.Actions(driver).MoveToElement(item).Click().Perform();
         Assert.Equal("TN38 CD 5678", Id("txt_vehicleno2").GetAttribute("value"));
 

@@ -217,6 +217,9 @@ public class PageTests
         browser.Post(F("txt_visittime", "9:15 AM"), "txt_visittime");
         Assert.Null(browser.Alert());
         Assert.Equal("9:15 AM", browser.Value("txt_visittime"));
+        browser.Post(F("txt_visitdate", "01/12/2026"), "txt_visitdate");
+        Assert.Null(browser.Alert());
+        Assert.Equal("01/12/2026", browser.Value("txt_visitdate"));
         browser.Post(F("txt_visittime", "25:99"), "txt_visittime");
         Assert.Equal("Enter the time as h:mm AM/PM", browser.Alert());
         Assert.NotEqual("25:99", browser.Value("txt_visittime"));

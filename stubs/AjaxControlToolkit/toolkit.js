@@ -61,6 +61,7 @@ var AjaxToolkit = {
             } else if (e.key === 'Escape') hide();
         });
         box.addEventListener('input', function () { clearTimeout(timer); timer = setTimeout(ask, o.interval || 100); });
+        if (!o.minimumPrefixLength) box.addEventListener('focus', ask);
         box.addEventListener('blur', hide);
     },
     calendar: function (id, o) {
