@@ -58,7 +58,7 @@ public partial class GatePassEntryExit
                 fields[c.ID] = ((TextBox)c).Text.Trim();
             else if (c is RadioButton && ((RadioButton)c).Checked)
                 fields[c.ID] = "1";
-            else if (c is DropDownList && c.Visible && ((DropDownList)c).SelectedValue != "")
+            else if (c is DropDownList && ((DropDownList)c).Style["display"] != "none" && ((DropDownList)c).SelectedValue != "")
                 fields[c.ID] = ((DropDownList)c).SelectedValue;
             CollectFields(c, fields);
         }
@@ -91,6 +91,23 @@ public partial class GatePassEntryExit
                 ((RadioButton)c).Checked = true;
         }
         return rows.Rows.Count > 0;
+    }
+
+    /// <summary>
+    /// Shows or hides a radio's panel or boxes by their style: they are rendered either way, so
+    /// the client script can show them again after a postback.
+    /// </summary>
+    static void Show(bool on, params Control[] controls)
+    {
+        foreach (Control c in controls)
+        {
+            c.Visible = true;
+            CssStyleCollection style = c is WebControl ? ((WebControl)c).Style : ((HtmlControl)c).Style;
+            if (on)
+                style.Remove("display");
+            else
+                style["display"] = "none";
+        }
     }
 
     static bool Missing(params TextBox[] boxes)
@@ -148,30 +165,30 @@ public partial class GatePassEntryExit
 
     protected void rb_company_CheckedChanged(object sender, EventArgs e)
     {
-        lbl_compname.Visible = txt_compname.Visible = rb_company.Checked;
+        Show(rb_company.Checked, lbl_compname, txt_compname);
     }
 
     protected void rb_individual_CheckedChanged(object sender, EventArgs e)
     {
-        lbl_compname.Visible = txt_compname.Visible = !rb_individual.Checked;
+        Show(!rb_individual.Checked, lbl_compname, txt_compname);
     }
 
     protected void rb_withap_CheckedChanged(object sender, EventArgs e)
     {
-        div_withappoint.Visible = rb_withap.Checked;
-        div_withoutappoint.Visible = !rb_withap.Checked;
+        Show(rb_withap.Checked, div_withappoint);
+        Show(!rb_withap.Checked, div_withoutappoint);
     }
 
     protected void rb_withoutap_CheckedChanged(object sender, EventArgs e)
     {
-        div_withoutappoint.Visible = rb_withoutap.Checked;
-        div_withappoint.Visible = !rb_withoutap.Checked;
+        Show(rb_withoutap.Checked, div_withoutappoint);
+        Show(!rb_withoutap.Checked, div_withappoint);
     }
 
     /// <summary>The expected return time shows, with its lists filled, only for a returning visitor.</summary>
     protected void rb_ret_CheckedChanged(object sender, EventArgs e)
     {
-        lbl_exprettime1.Visible = ddl_hrs.Visible = ddl_mins.Visible = ddl_ampm.Visible = rb_ret.Checked;
+        Show(rb_ret.Checked, lbl_exprettime1, ddl_hrs, ddl_mins, ddl_ampm);
         if (rb_ret.Checked && ddl_hrs.Items.Count == 0)
         {
             for (int i = 1; i <= 12; i++)
@@ -185,17 +202,17 @@ public partial class GatePassEntryExit
 
     protected void rb_notret_CheckedChanged(object sender, EventArgs e)
     {
-        lbl_exprettime1.Visible = ddl_hrs.Visible = ddl_mins.Visible = ddl_ampm.Visible = !rb_notret.Checked;
+        Show(!rb_notret.Checked, lbl_exprettime1, ddl_hrs, ddl_mins, ddl_ampm);
     }
 
     protected void rb_vehyes_CheckedChanged(object sender, EventArgs e)
     {
-        div_vehyes.Visible = rb_vehyes.Checked;
+        Show(rb_vehyes.Checked, div_vehyes);
     }
 
     protected void rb_vehno_CheckedChanged(object sender, EventArgs e)
     {
-        div_vehyes.Visible = !rb_vehno.Checked;
+        Show(!rb_vehno.Checked, div_vehyes);
     }
 
     #endregion
@@ -204,26 +221,26 @@ public partial class GatePassEntryExit
 
     protected void rb_meetoffice_CheckedChanged(object sender, EventArgs e)
     {
-        div_meetoffice.Visible = rb_meetoffice.Checked;
-        div_meetstaff.Visible = div_meetothers.Visible = !rb_meetoffice.Checked;
+        Show(rb_meetoffice.Checked, div_meetoffice);
+        Show(!rb_meetoffice.Checked, div_meetstaff, div_meetothers);
     }
 
     protected void rb_meetothers_CheckedChanged(object sender, EventArgs e)
     {
-        div_meetothers.Visible = rb_meetothers.Checked;
-        div_meetstaff.Visible = div_meetoffice.Visible = !rb_meetothers.Checked;
+        Show(rb_meetothers.Checked, div_meetothers);
+        Show(!rb_meetothers.Checked, div_meetstaff, div_meetoffice);
     }
 
     protected void rb_adm_stud_CheckedChanged(object sender, EventArgs e)
     {
-        div_adm_stud.Visible = rb_adm_stud.Checked;
-        div_notadm_stud.Visible = !rb_adm_stud.Checked;
+        Show(rb_adm_stud.Checked, div_adm_stud);
+        Show(!rb_adm_stud.Checked, div_notadm_stud);
     }
 
     protected void rb_notadm_stud_CheckedChanged(object sender, EventArgs e)
     {
-        div_notadm_stud.Visible = rb_notadm_stud.Checked;
-        div_adm_stud.Visible = !rb_notadm_stud.Checked;
+        Show(rb_notadm_stud.Checked, div_notadm_stud);
+        Show(!rb_notadm_stud.Checked, div_adm_stud);
     }
 
     protected void btn_parentok_Click(object sender, EventArgs e)
@@ -298,14 +315,14 @@ public partial class GatePassEntryExit
 
     protected void rb_staffinst_CheckedChanged(object sender, EventArgs e)
     {
-        divstaffinsentryexit.Visible = rdo_staff_ins_trans.Checked;
-        divstaffownentryexit.Visible = !rdo_staff_ins_trans.Checked;
+        Show(rdo_staff_ins_trans.Checked, divstaffinsentryexit);
+        Show(!rdo_staff_ins_trans.Checked, divstaffownentryexit);
     }
 
     protected void rb_staffown_CheckedChanged(object sender, EventArgs e)
     {
-        divstaffownentryexit.Visible = rdo_staff_own_trans.Checked;
-        divstaffinsentryexit.Visible = !rdo_staff_own_trans.Checked;
+        Show(rdo_staff_own_trans.Checked, divstaffownentryexit);
+        Show(!rdo_staff_own_trans.Checked, divstaffinsentryexit);
     }
 
     protected void btn_staffok_Click(object sender, EventArgs e)

@@ -35,15 +35,18 @@ function lookup(kind, key, fill, done) {
     xhr.send(JSON.stringify({ kind: kind, key: key }));
     return true;
 }
-function found(span, what) {
-    return function (row) { var e = $(span); if (e) e.textContent = row ? what + ' found' : what + ' not found'; };
+// A check's message: only the answer for the value last asked about is written.
+var asked = {};
+function found(span, what, key) {
+    asked[span] = key;
+    return function (row) { var e = $(span); if (e && asked[span] === key) e.textContent = row ? what + ' found' : what + ' not found'; };
 }
 
 // Visitor
 function visitorinoutclr() {
     var out = checked('rb_visitout');
     var box = $('TextBox1');
-    if (box) box.readOnly = !out;
+    if (box) box.disabled = !out;
     if (!out) setval('TextBox1', '');
     return true;
 }
@@ -83,7 +86,7 @@ function pgetrno(roll) { return lookup('rollno', roll, student, photos); }
 function pgetname(name) { return lookup('studname', name, student, photos); }
 function getstuddetfrmfather(name) { return lookup('father', name, student, photos); }
 function getdetfrmmob(mobile) { return lookup('fathermobile', mobile, student, photos); }
-function checkprno(roll) { return lookup('rollno', roll, {}, found('prnomsg', 'Roll no')); }
+function checkprno(roll) { return lookup('rollno', roll, {}, found('prnomsg', 'Roll no', roll)); }
 function checkstudadmit() {
     show('div_adm_stud', checked('rb_adm_stud')); show('div_notadm_stud', checked('rb_notadm_stud'));
     show('div_entryexit', true); show('div_entryexitown', true);
@@ -120,7 +123,7 @@ var staff = { staff_code: 'txt_staffid', staff_name: 'txt_staffname', dept_name:
 function getstaffdetbyid(code) { return lookup('staffcode', code, staff); }
 function getstaffdetbyname(name) { return lookup('staffname', name, staff); }
 function getstaffbysmartcard(box) { return lookup('smartcard', box.value, staff); }
-function checkstaffcode(code) { return lookup('staffcode', code, {}, found('staffcodemsg', 'Staff code')); }
+function checkstaffcode(code) { return lookup('staffcode', code, {}, found('staffcodemsg', 'Staff code', code)); }
 function getstaffdriverdet(vehicle) { return lookup('vehicle', vehicle, { Driver_Name: 'txt_staff_drvname', Route: 'txt_staff_route', Driver_Mobile: 'txt_staff_mob', Stage_Name: 'txt_staff_drop' }); }
 function checkstaffrbowninst() { show('divstaffinsentryexit', checked('rdo_staff_ins_trans')); show('divstaffownentryexit', checked('rdo_staff_own_trans')); return true; }
 function validstaff() { return required(['txt_staffid', 'txt_staffname', 'txt_staff_ownvehilno', 'txt_staff_owndrivername', 'txt_staff_ownmobno']); }
@@ -139,7 +142,7 @@ function materialentryby() { show('div_metr_entryby', checked('rb_materialinsveh
 function getmatpurdet(order) {
     return lookup('order', order, { Address: 'txt_addr', Supplier_Name: 'txt_suppliername', City: 'txt_city1', District: 'txt_dist', State: 'txt_state1', Pincode: 'txt_pincode1', Contact_Person: 'txt_contperson', Name: 'txt_name3', Mobile: 'txt_mobileno' });
 }
-function checkpono(order) { return lookup('order', order, {}, found('ponomsg', 'Order no')); }
+function checkpono(order) { return lookup('order', order, {}, found('ponomsg', 'Order no', order)); }
 function getmatentbyinsvehdet(vehicle) { return lookup('vehicle', vehicle, { Driver_Name: 'txt_drivname', Veh_Type: 'txt_vehitype', Driver_Mobile: 'txt_mobno' }); }
 function getitemdet(item) { return lookup('item', item, { Measure: 'txt_measure' }); }
 function validmaterial() {
@@ -154,7 +157,7 @@ function vehicelapstatus() { show('appstatus_yes', checked('rb_appstyes')); retu
 function getvehicledetail(vehicle) {
     return lookup('vehicle', vehicle, { Route: 'txt_rut', Driver_Name: 'txt_driver1', Insurance_Status: 'txt_insurstatus', FC_Status: 'txt_fcstatus', Licence_Status: 'txt_licstatus' });
 }
-function checkvehid(vehicle) { return lookup('vehicle', vehicle, {}, found('vehmsg', 'Vehicle')); }
+function checkvehid(vehicle) { return lookup('vehicle', vehicle, {}, found('vehmsg', 'Vehicle', vehicle)); }
 function getvehiappdet(name) { return lookup('staffname', name, { dept_name: 'txt_depart', desig_name: 'txt_design' }); }
 
 // Shared
@@ -184,7 +187,7 @@ function alldelete() { return confirm('Do you want to delete all the records?');
 
 window.addEventListener('load', function () {
     var alertBox = $('imgdiv2');
-    if (alertBox) document.body.insertBefore(alertBox, document.body.firstChild);
+    if (alertBox) document.forms[0].insertBefore(alertBox, document.forms[0].firstChild);
     var open = sessionStorage.getItem('gatepass.section');
     if (open && document.referrer.split('?')[0] === location.href.split('?')[0]) opensection(open);
     [visitorinoutclr, rb_indcompname, visitorappoint, rbvisitormeet, visitorreturn, checkstudadmit, checkstudadmitmeet, checkstaffrbowninst,

@@ -1,5 +1,13 @@
 // Stand-in for AjaxControlToolkit's client behaviours: key filter, suggestion list, date picker.
 var AjaxToolkit = {
+    // Puts an absolutely placed popup just under its box, whatever element it is measured from.
+    place: function (pop, box) {
+        pop.style.left = pop.style.top = '0px';
+        pop.style.display = 'block';
+        var b = box.getBoundingClientRect(), p = pop.getBoundingClientRect();
+        pop.style.left = (b.left - p.left) + 'px';
+        pop.style.top = (b.bottom - p.top) + 'px';
+    },
     filter: function (id, o) {
         var box = document.getElementById(id);
         box.addEventListener('keypress', function (e) {
@@ -34,10 +42,9 @@ var AjaxToolkit = {
                 list.appendChild(li);
                 return li;
             });
-            list.style.left = box.offsetLeft + 'px';
-            list.style.top = (box.offsetTop + box.offsetHeight) + 'px';
             list.style.minWidth = box.offsetWidth + 'px';
-            list.style.display = items.length ? 'block' : 'none';
+            AjaxToolkit.place(list, box);
+            if (!items.length) hide();
         }
         function ask() {
             var prefix = box.value;
@@ -107,9 +114,7 @@ var AjaxToolkit = {
             shown = parse(box.value);
             shown.setDate(1);
             draw();
-            pop.style.left = box.offsetLeft + 'px';
-            pop.style.top = (box.offsetTop + box.offsetHeight) + 'px';
-            pop.style.display = 'block';
+            AjaxToolkit.place(pop, box);
         });
         box.addEventListener('blur', function () { pop.style.display = 'none'; });
     }
