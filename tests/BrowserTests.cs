@@ -111,6 +111,7 @@ public sealed class BrowserTests : IDisposable
         Assert.Equal("Vehicle found", Id("vehmsg").Text);
 
         driver.FindElement(By.LinkText("Material")).Click();
+        Id("txt_vehno").SendKeys("TN38" + Keys.Tab);
         Id("txt_itemname").SendKeys("Ch");
         IWebElement item = wait.Until(d =>
         {
@@ -118,6 +119,7 @@ public sealed class BrowserTests : IDisposable
             return items.Count == 2 && items[1].Text == "Chalk Box" ? items[1] : null;
         });
         AssertUnder(item.FindElement(By.XPath("..")), Id("txt_itemname"));
+        Assert.False(Id("txt_vehno").FindElement(By.XPath("following-sibling::ul[1]")).Displayed);
         new OpenQA.Selenium.Interactions.Actions(driver).MoveToElement(item).Click().Perform();
         Assert.Equal("Chalk Box", Id("txt_itemname").GetAttribute("value"));
 

@@ -53,7 +53,7 @@ var AjaxToolkit = {
             xhr.open('POST', o.url);
             xhr.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
             xhr.onload = function () {
-                if (xhr.status === 200 && box.value === prefix) show(JSON.parse(xhr.responseText).d || []);
+                if (xhr.status === 200 && box.value === prefix && document.activeElement === box) show(JSON.parse(xhr.responseText).d || []);
             };
             xhr.send(JSON.stringify({ prefixText: prefix, count: o.count || 10 }));
         }
