@@ -107,7 +107,8 @@ public sealed class BrowserTests : IDisposable
     {
         driver.FindElement(By.LinkText("Vehicle")).Click();
         Id("txt_vehicleno2").SendKeys("TN38 CD 5678");
-        System.Threading.Thread.Sleep(1500);
+        wait.Until(d => Id("vehmsg").Text == "Vehicle found");
+        System.Threading.Thread.Sleep(1000);
         Assert.Equal("Vehicle found", Id("vehmsg").Text);
 
         driver.FindElement(By.LinkText("Material")).Click();
