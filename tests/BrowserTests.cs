@@ -123,6 +123,8 @@ public sealed class BrowserTests : IDisposable
         Assert.False(Id("txt_vehno").FindElement(By.XPath("following-sibling::ul[1]")).Displayed);
         new OpenQA.Selenium.Interactions.Actions(driver).MoveToElement(item).Click().Perform();
         Assert.Equal("Chalk Box", Id("txt_itemname").GetAttribute("value"));
+        Id("txt_qty").SendKeys("2.5");
+        Assert.Equal("2.5", Id("txt_qty").GetAttribute("value"));
 
         driver.FindElement(By.LinkText("Parent / Student")).Click();
         Id("txt_fmobile").SendKeys("98a7");

@@ -390,8 +390,8 @@ namespace ASP {
             @__ctrl.TargetControlID = "txt_qty";
             // Numbers plus "." lets only digits and dots be typed. The filter checks each
             // character, not the whole value, so the server still has to parse the quantity.
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
-            // ValidChars adds to the Numbers set rather than replacing it.
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
+            // With the Custom flag, ValidChars adds to the Numbers set rather than replacing it.
             @__ctrl.ValidChars = ".";
             return @__ctrl;
         }

@@ -484,7 +484,7 @@ namespace ASP
         }
         
         /// <summary>
-        /// Builds the mobile number textbox. A length limit is not set on this control here.
+        /// Builds the mobile number textbox, limited to ten characters.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_mno() {
@@ -494,6 +494,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_mno";
             @__ctrl.CssClass = "txtcaps txtheight2";
+            @__ctrl.MaxLength = 10;
             return @__ctrl;
         }
         

@@ -293,6 +293,7 @@ namespace ASP
 
             lbl_mobno1 = BuildMobileLabel("lbl_mobno1");
             txt_mobno1 = BuildFieldTextBox("txt_mobno1", "txtcaps txtheight1", false);
+            txt_mobno1.MaxLength = 10;
             // The mobile number box accepts digits only; the empty ValidChars adds nothing.
             ftext_mobno1 = BuildFilter("ftext_mobno1", "txt_mobno1", FilterTypes.Numbers, "");
 

@@ -434,6 +434,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
         txt_moblno.ApplyStyleSheetSkin(this);
         txt_moblno.ID = "txt_moblno";
         txt_moblno.CssClass = "txtcaps txtheight2";
+        txt_moblno.MaxLength = 10;
         
         return txt_moblno;
     }

@@ -353,6 +353,7 @@ public partial class requestmod_gatepassentryexit_aspx
         txt_mobile.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
         txt_mobile.ID = "txt_mobile";
         txt_mobile.CssClass = "txtcaps txtheight";
+        txt_mobile.MaxLength = 10;
         txt_mobile.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
         return txt_mobile;
     }
