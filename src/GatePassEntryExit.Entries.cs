@@ -251,7 +251,7 @@ public partial class GatePassEntryExit
             ShowAlert(rb_adm_stud.Checked ? "Enter the student's roll no" : "Enter the name");
             return;
         }
-        int gatePassNo = SaveEntry("Parent", rb_parin.Checked, txt_pardate, txt_partime, name.Text.Trim(), rb_adm_stud.Checked ? txt_fmobile.Text.Trim() : txt_mob.Text.Trim(), rb_adm_stud.Checked ? div_parent : (Control)div_notadm_stud);
+        int gatePassNo = SaveEntry("Parent", rb_parin.Checked, txt_pardate, txt_partime, name.Text.Trim(), rb_adm_stud.Checked ? txt_fmobile.Text.Trim() : txt_mob.Text.Trim(), rb_adm_stud.Checked ? div_parent : div_notadm_stud);
         if (rb_adm_stud.Checked && txt_fromdate.Text.Trim() != "")
             dacc.update("insert into StudentLeave (Roll_No, From_Date, To_Date, Leave_Type) values (@roll, @from, @to, @type)",
                 "@roll", txt_stud_rollno.Text.Trim(), "@from", txt_fromdate.Text.Trim(), "@to", txt_todate.Text.Trim(), "@type", txt_leatype.Text.Trim());

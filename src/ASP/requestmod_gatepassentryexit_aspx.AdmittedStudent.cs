@@ -84,7 +84,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
             // This colour is shared by the detail boxes txt_pdegree, txt_dept1, txt_sem1,
             // txt_section, txt_studtype1 and txt_meetstaffdept, and marks them apart from the
             // search boxes.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            @__ctrl.BackColor = InputBackColor;
             
             return @__ctrl;
         }
@@ -190,7 +190,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_dept1";
             @__ctrl.CssClass = "txtcaps txtheight4";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            @__ctrl.BackColor = InputBackColor;
             
             return @__ctrl;
         }
@@ -325,7 +325,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
             @__ctrl.ID = "txt_sem1";
             @__ctrl.CssClass = "txtcaps";
             @__ctrl.Width=new System.Web.UI.WebControls.Unit(50D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            @__ctrl.BackColor = InputBackColor;
             
             return @__ctrl;
         }
@@ -431,7 +431,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
             @__ctrl.ID = "txt_section";
             @__ctrl.CssClass = "txtcaps";
             @__ctrl.Width=new System.Web.UI.WebControls.Unit(50D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            @__ctrl.BackColor = InputBackColor;
             
             return @__ctrl;
         }
@@ -508,7 +508,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_studtype1";
             @__ctrl.CssClass = "txtcaps txtheight2";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            @__ctrl.BackColor = InputBackColor;
             
             return @__ctrl;
         }
@@ -827,7 +827,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_meetstaffdept";
             @__ctrl.CssClass = "txtcaps txtheight3";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            @__ctrl.BackColor = InputBackColor;
             
             return @__ctrl;
         }

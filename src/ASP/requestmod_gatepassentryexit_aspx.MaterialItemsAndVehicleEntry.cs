@@ -420,7 +420,7 @@ namespace ASP {
             @__ctrl.CssClass = "txtcaps txtheight1";
             // Pale yellow background, from ARGB channels 255, 255, 204. Unlike the quantity box,
             // this box has no filter extender, so any text is accepted.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         

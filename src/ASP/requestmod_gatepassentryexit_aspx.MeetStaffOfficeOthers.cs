@@ -34,7 +34,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
         txt_meetstaffdesg.ApplyStyleSheetSkin(this);
         txt_meetstaffdesg.ID = "txt_meetstaffdesg";
         txt_meetstaffdesg.CssClass = "txtcaps txtheight2";
-        txt_meetstaffdesg.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt_meetstaffdesg.BackColor = InputBackColor;
         
         return txt_meetstaffdesg;
     }
@@ -243,7 +243,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
         // overrides whatever width the skin or the CSS classes would otherwise give.
         txt_dpt.Width = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
         txt_dpt.CssClass = "txtcaps txtheight3";
-        txt_dpt.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt_dpt.BackColor = InputBackColor;
         
         return txt_dpt;
     }
@@ -267,7 +267,7 @@ public partial class requestmod_gatepassentryexit_aspx : GatePassEntryExit, Syst
         txt_desgtn.ApplyStyleSheetSkin(this);
         txt_desgtn.ID = "txt_desgtn";
         txt_desgtn.CssClass = "txtcaps txtheight2";
-        txt_desgtn.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt_desgtn.BackColor = InputBackColor;
         
         return txt_desgtn;
     }

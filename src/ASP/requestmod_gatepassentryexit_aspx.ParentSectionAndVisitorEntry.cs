@@ -464,7 +464,7 @@ namespace ASP
             txt_dpt1.ID = "txt_dpt1";
             // The pale yellow background (255, 255, 204) marks fields that are filled from the
             // staff lookup rather than typed; txt_desg1, txt_type and mblno share it.
-            txt_dpt1.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            txt_dpt1.BackColor = InputBackColor;
             txt_dpt1.CssClass = "txtcaps txtheight4";
             return txt_dpt1;
         }
@@ -495,7 +495,7 @@ namespace ASP
             txt_desg1 = new System.Web.UI.WebControls.TextBox();
             txt_desg1.ApplyStyleSheetSkin(Page);
             txt_desg1.ID = "txt_desg1";
-            txt_desg1.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            txt_desg1.BackColor = InputBackColor;
             txt_desg1.CssClass = "txtcaps txtheight3";
             return txt_desg1;
         }
@@ -515,7 +515,7 @@ namespace ASP
             txt_type = new System.Web.UI.WebControls.TextBox();
             txt_type.ApplyStyleSheetSkin(Page);
             txt_type.ID = "txt_type";
-            txt_type.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            txt_type.BackColor = InputBackColor;
             txt_type.CssClass = "txtcaps txtheight2";
             return txt_type;
         }
@@ -535,7 +535,7 @@ namespace ASP
             mblno = new System.Web.UI.WebControls.TextBox();
             mblno.ApplyStyleSheetSkin(Page);
             mblno.ID = "mblno";
-            mblno.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            mblno.BackColor = InputBackColor;
             mblno.CssClass = "txtcaps txtheight2";
             // MaxLength only limits typing in the browser; the server does not truncate or reject
             // longer posted values.

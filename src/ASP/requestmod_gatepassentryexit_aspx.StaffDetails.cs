@@ -134,7 +134,7 @@ namespace ASP {
             @__ctrl.ID = "txt_staffdept";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.CssClass = "txtcaps textbox1";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         
@@ -219,7 +219,7 @@ namespace ASP {
             @__ctrl.ID = "txt_desg";
             @__ctrl.CssClass = "txtcaps textbox1";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         
@@ -270,7 +270,7 @@ namespace ASP {
             @__ctrl.ID = "txt_staff_type";
             @__ctrl.CssClass = "txtcaps textbox1 txtheight2";
             @__ctrl.ReadOnly = true;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         
@@ -294,7 +294,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_staffappdate";
             @__ctrl.CssClass = "txtcaps txtheight";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         
@@ -306,7 +306,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_staffapptime";
             @__ctrl.CssClass = "txtcaps txtheight";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         
@@ -367,7 +367,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_staff_exp";
             @__ctrl.CssClass = "txtcaps textbox1 txtheight";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             // There is no AutoPostBack, so txt_staffexpdate_TextChanged runs on the next postback
             // that carries a changed value, not when the user edits the box.
             @__ctrl.TextChanged += new System.EventHandler(this.txt_staffexpdate_TextChanged);
@@ -382,7 +382,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_staff_exptime";
             @__ctrl.CssClass = "txtcaps textbox1 txtheight";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             return @__ctrl;
         }
         

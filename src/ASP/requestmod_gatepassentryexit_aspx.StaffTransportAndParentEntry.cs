@@ -34,7 +34,7 @@ public partial class requestmod_gatepassentryexit_aspx
         txt.ID = "txt_staff_drvname";
         txt.CssClass = "txtcaps textbox1 txtheight2";
         txt.ReadOnly = true;
-        txt.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt.BackColor = InputBackColor;
         return txt;
     }
 
@@ -57,7 +57,7 @@ public partial class requestmod_gatepassentryexit_aspx
         txt.ID = "txt_staff_route";
         txt.CssClass = "txtcaps textbox1 txtheight";
         txt.ReadOnly = true;
-        txt.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt.BackColor = InputBackColor;
         return txt;
     }
 
@@ -81,7 +81,7 @@ public partial class requestmod_gatepassentryexit_aspx
         txt.ID = "txt_staff_mob";
         txt.CssClass = "txtcaps textbox1 txtheight";
         txt.ReadOnly = true;
-        txt.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt.BackColor = InputBackColor;
         return txt;
     }
 

@@ -47,7 +47,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_ownvehno;
         lbl_ownvehno = new System.Web.UI.WebControls.Label();
         this.lbl_ownvehno = lbl_ownvehno;
-        lbl_ownvehno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_ownvehno.ApplyStyleSheetSkin(this);
         lbl_ownvehno.ID = "lbl_ownvehno";
         ((System.Web.UI.IAttributeAccessor)(lbl_ownvehno)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_ownvehno.Text = "Vehicle No";
@@ -60,7 +60,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_ownvehno;
         txt_ownvehno = new System.Web.UI.WebControls.TextBox();
         this.txt_ownvehno = txt_ownvehno;
-        txt_ownvehno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_ownvehno.ApplyStyleSheetSkin(this);
         txt_ownvehno.ID = "txt_ownvehno";
         txt_ownvehno.CssClass = "txtcaps txtheight2";
         return txt_ownvehno;
@@ -72,9 +72,9 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.FilteredTextBoxExtender ftext_ownvehno;
         ftext_ownvehno = new AjaxControlToolkit.FilteredTextBoxExtender();
         this.ftext_ownvehno = ftext_ownvehno;
-        ftext_ownvehno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(ftext_ownvehno)).ID = "ftext_ownvehno";
-        ((System.Web.UI.ExtenderControl)(ftext_ownvehno)).TargetControlID = "txt_ownvehno";
+        ftext_ownvehno.ApplyStyleSheetSkin(this);
+        ftext_ownvehno.ID = "ftext_ownvehno";
+        ftext_ownvehno.TargetControlID = "txt_ownvehno";
         // The Custom flag is what makes ValidChars count. Without it only digits and letters get
         // through, and the space and hyphen are dropped. Like every FilteredTextBoxExtender, this
         // filters typing in the browser only, so posted values are not limited by it.
@@ -89,7 +89,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_owndrivername;
         lbl_owndrivername = new System.Web.UI.WebControls.Label();
         this.lbl_owndrivername = lbl_owndrivername;
-        lbl_owndrivername.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_owndrivername.ApplyStyleSheetSkin(this);
         lbl_owndrivername.ID = "lbl_owndrivername";
         ((System.Web.UI.IAttributeAccessor)(lbl_owndrivername)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_owndrivername.Text = "Driver Name";
@@ -102,7 +102,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_owndrivername;
         txt_owndrivername = new System.Web.UI.WebControls.TextBox();
         this.txt_owndrivername = txt_owndrivername;
-        txt_owndrivername.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_owndrivername.ApplyStyleSheetSkin(this);
         txt_owndrivername.ID = "txt_owndrivername";
         txt_owndrivername.CssClass = "txtcaps txtheight2";
         return txt_owndrivername;
@@ -114,9 +114,9 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.FilteredTextBoxExtender ftext_owndrivername;
         ftext_owndrivername = new AjaxControlToolkit.FilteredTextBoxExtender();
         this.ftext_owndrivername = ftext_owndrivername;
-        ftext_owndrivername.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(ftext_owndrivername)).ID = "ftext_owndrivername";
-        ((System.Web.UI.ExtenderControl)(ftext_owndrivername)).TargetControlID = "txt_owndrivername";
+        ftext_owndrivername.ApplyStyleSheetSkin(this);
+        ftext_owndrivername.ID = "ftext_owndrivername";
+        ftext_owndrivername.TargetControlID = "txt_owndrivername";
         ftext_owndrivername.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
         // The driver name allows letters, space, '.' and '-', but no digits.
         ftext_owndrivername.ValidChars = " .-";
@@ -129,7 +129,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_ownmob;
         lbl_ownmob = new System.Web.UI.WebControls.Label();
         this.lbl_ownmob = lbl_ownmob;
-        lbl_ownmob.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_ownmob.ApplyStyleSheetSkin(this);
         lbl_ownmob.ID = "lbl_ownmob";
         ((System.Web.UI.IAttributeAccessor)(lbl_ownmob)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_ownmob.Text = "Mobile No";
@@ -142,7 +142,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_ownmob;
         txt_ownmob = new System.Web.UI.WebControls.TextBox();
         this.txt_ownmob = txt_ownmob;
-        txt_ownmob.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_ownmob.ApplyStyleSheetSkin(this);
         txt_ownmob.ID = "txt_ownmob";
         txt_ownmob.CssClass = "txtcaps txtheight";
         // The limit is 10 characters, enforced by the browser through the rendered maxlength
@@ -157,9 +157,9 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.FilteredTextBoxExtender ftext_ownmob;
         ftext_ownmob = new AjaxControlToolkit.FilteredTextBoxExtender();
         this.ftext_ownmob = ftext_ownmob;
-        ftext_ownmob.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(ftext_ownmob)).ID = "ftext_ownmob";
-        ((System.Web.UI.ExtenderControl)(ftext_ownmob)).TargetControlID = "txt_ownmob";
+        ftext_ownmob.ApplyStyleSheetSkin(this);
+        ftext_ownmob.ID = "ftext_ownmob";
+        ftext_ownmob.TargetControlID = "txt_ownmob";
         // Only digits are allowed. With the textbox's MaxLength of 10, a mobile number typed here
         // has at most 10 digits. Pasted or posted values are not checked by this.
         ftext_ownmob.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
@@ -207,7 +207,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_vehicleno;
         lbl_vehicleno = new System.Web.UI.WebControls.Label();
         this.lbl_vehicleno = lbl_vehicleno;
-        lbl_vehicleno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_vehicleno.ApplyStyleSheetSkin(this);
         lbl_vehicleno.ID = "lbl_vehicleno";
         ((System.Web.UI.IAttributeAccessor)(lbl_vehicleno)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_vehicleno.Text = "Vehicle No";
@@ -220,7 +220,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_vehicleno;
         txt_vehicleno = new System.Web.UI.WebControls.TextBox();
         this.txt_vehicleno = txt_vehicleno;
-        txt_vehicleno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_vehicleno.ApplyStyleSheetSkin(this);
         txt_vehicleno.ID = "txt_vehicleno";
         txt_vehicleno.CssClass = "txtcaps txtheight";
         ((System.Web.UI.IAttributeAccessor)(txt_vehicleno)).SetAttribute("onblur", "getdriverdet(this.value)");
@@ -235,9 +235,9 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.FilteredTextBoxExtender ftext_vehicleno;
         ftext_vehicleno = new AjaxControlToolkit.FilteredTextBoxExtender();
         this.ftext_vehicleno = ftext_vehicleno;
-        ftext_vehicleno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(ftext_vehicleno)).ID = "ftext_vehicleno";
-        ((System.Web.UI.ExtenderControl)(ftext_vehicleno)).TargetControlID = "txt_vehicleno";
+        ftext_vehicleno.ApplyStyleSheetSkin(this);
+        ftext_vehicleno.ID = "ftext_vehicleno";
+        ftext_vehicleno.TargetControlID = "txt_vehicleno";
         ftext_vehicleno.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
         // Unlike the own-vehicle filter, this also accepts '.' and '&'.
         ftext_vehicleno.ValidChars = " .-&";
@@ -250,8 +250,8 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.AutoCompleteExtender acext_vehicleno;
         acext_vehicleno = new AjaxControlToolkit.AutoCompleteExtender();
         this.acext_vehicleno = acext_vehicleno;
-        acext_vehicleno.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(acext_vehicleno)).ID = "acext_vehicleno";
+        acext_vehicleno.ApplyStyleSheetSkin(this);
+        acext_vehicleno.ID = "acext_vehicleno";
         // With no delimiters, the whole textbox content is sent as a single prefix instead of
         // being split into several entries.
         acext_vehicleno.DelimiterCharacters = "";
@@ -269,7 +269,7 @@ public partial class requestmod_gatepassentryexit_aspx
         // this page. Renaming that method, or changing its signature, breaks the suggestions
         // without any compile error.
         acext_vehicleno.ServicePath = "";
-        ((System.Web.UI.ExtenderControl)(acext_vehicleno)).TargetControlID = "txt_vehicleno";
+        acext_vehicleno.TargetControlID = "txt_vehicleno";
         acext_vehicleno.CompletionListCssClass = "autocomplete_completionListElement";
         acext_vehicleno.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
         acext_vehicleno.CompletionListItemCssClass = "panelbackground";
@@ -282,7 +282,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_drivername;
         lbl_drivername = new System.Web.UI.WebControls.Label();
         this.lbl_drivername = lbl_drivername;
-        lbl_drivername.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_drivername.ApplyStyleSheetSkin(this);
         lbl_drivername.ID = "lbl_drivername";
         ((System.Web.UI.IAttributeAccessor)(lbl_drivername)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_drivername.Text = "Driver Name";
@@ -295,12 +295,12 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_drivername;
         txt_drivername = new System.Web.UI.WebControls.TextBox();
         this.txt_drivername = txt_drivername;
-        txt_drivername.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_drivername.ApplyStyleSheetSkin(this);
         txt_drivername.ID = "txt_drivername";
         txt_drivername.CssClass = "txtcaps txtheight2";
         // The pale yellow background is shared by the driver name, route and mobile boxes. None of
         // these three has a filter extender.
-        txt_drivername.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt_drivername.BackColor = InputBackColor;
         return txt_drivername;
     }
 
@@ -310,7 +310,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_route;
         lbl_route = new System.Web.UI.WebControls.Label();
         this.lbl_route = lbl_route;
-        lbl_route.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_route.ApplyStyleSheetSkin(this);
         lbl_route.ID = "lbl_route";
         ((System.Web.UI.IAttributeAccessor)(lbl_route)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_route.Text = "Route";
@@ -323,10 +323,10 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_route;
         txt_route = new System.Web.UI.WebControls.TextBox();
         this.txt_route = txt_route;
-        txt_route.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_route.ApplyStyleSheetSkin(this);
         txt_route.ID = "txt_route";
         txt_route.CssClass = "txtcaps txtheight";
-        txt_route.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt_route.BackColor = InputBackColor;
         return txt_route;
     }
 
@@ -336,7 +336,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_mobile;
         lbl_mobile = new System.Web.UI.WebControls.Label();
         this.lbl_mobile = lbl_mobile;
-        lbl_mobile.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_mobile.ApplyStyleSheetSkin(this);
         lbl_mobile.ID = "lbl_mobile";
         ((System.Web.UI.IAttributeAccessor)(lbl_mobile)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_mobile.Text = "Mobile No";
@@ -350,11 +350,11 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_mobile;
         txt_mobile = new System.Web.UI.WebControls.TextBox();
         this.txt_mobile = txt_mobile;
-        txt_mobile.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_mobile.ApplyStyleSheetSkin(this);
         txt_mobile.ID = "txt_mobile";
         txt_mobile.CssClass = "txtcaps txtheight";
         txt_mobile.MaxLength = 10;
-        txt_mobile.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+        txt_mobile.BackColor = InputBackColor;
         return txt_mobile;
     }
 
@@ -364,7 +364,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_drop;
         lbl_drop = new System.Web.UI.WebControls.Label();
         this.lbl_drop = lbl_drop;
-        lbl_drop.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_drop.ApplyStyleSheetSkin(this);
         lbl_drop.ID = "lbl_drop";
         ((System.Web.UI.IAttributeAccessor)(lbl_drop)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_drop.Text = "Drop Stage";
@@ -377,7 +377,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_drop;
         txt_drop = new System.Web.UI.WebControls.TextBox();
         this.txt_drop = txt_drop;
-        txt_drop.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_drop.ApplyStyleSheetSkin(this);
         txt_drop.ID = "txt_drop";
         txt_drop.CssClass = "txtcaps txtheight4";
         return txt_drop;
@@ -389,8 +389,8 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.AutoCompleteExtender acext_route;
         acext_route = new AjaxControlToolkit.AutoCompleteExtender();
         this.acext_route = acext_route;
-        acext_route.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(acext_route)).ID = "acext_route";
+        acext_route.ApplyStyleSheetSkin(this);
+        acext_route.ID = "acext_route";
         acext_route.DelimiterCharacters = "";
         ((AjaxControlToolkit.ExtenderControlBase)(acext_route)).Enabled = true;
         // This extender calls Getstage, and its target is txt_drop, not txt_route.
@@ -400,7 +400,7 @@ public partial class requestmod_gatepassentryexit_aspx
         acext_route.EnableCaching = false;
         acext_route.CompletionSetCount = 10;
         acext_route.ServicePath = "";
-        ((System.Web.UI.ExtenderControl)(acext_route)).TargetControlID = "txt_drop";
+        acext_route.TargetControlID = "txt_drop";
         acext_route.CompletionListCssClass = "autocomplete_completionListElement";
         acext_route.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
         acext_route.CompletionListItemCssClass = "panelbackground";
@@ -455,7 +455,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_leave;
         lbl_leave = new System.Web.UI.WebControls.Label();
         this.lbl_leave = lbl_leave;
-        lbl_leave.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_leave.ApplyStyleSheetSkin(this);
         lbl_leave.ID = "lbl_leave";
         ((System.Web.UI.IAttributeAccessor)(lbl_leave)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_leave.Text = "Leave Details";
@@ -468,7 +468,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_from;
         lbl_from = new System.Web.UI.WebControls.Label();
         this.lbl_from = lbl_from;
-        lbl_from.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_from.ApplyStyleSheetSkin(this);
         lbl_from.ID = "lbl_from";
         ((System.Web.UI.IAttributeAccessor)(lbl_from)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_from.Text = "From:";
@@ -481,7 +481,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_fromdate;
         txt_fromdate = new System.Web.UI.WebControls.TextBox();
         this.txt_fromdate = txt_fromdate;
-        txt_fromdate.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_fromdate.ApplyStyleSheetSkin(this);
         txt_fromdate.ID = "txt_fromdate";
         ((System.Web.UI.IAttributeAccessor)(txt_fromdate)).SetAttribute("Style", "height: 20px; width: 75px;");
         ((System.Web.UI.IAttributeAccessor)(txt_fromdate)).SetAttribute("onchange", "return checkDate()");
@@ -494,10 +494,10 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.CalendarExtender CalendarExtender1;
         CalendarExtender1 = new AjaxControlToolkit.CalendarExtender();
         this.CalendarExtender1 = CalendarExtender1;
-        CalendarExtender1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(CalendarExtender1)).ID = "CalendarExtender1";
+        CalendarExtender1.ApplyStyleSheetSkin(this);
+        CalendarExtender1.ID = "CalendarExtender1";
         ((AjaxControlToolkit.CalendarExtender)(CalendarExtender1)).Format = "dd/MM/yyyy";
-        ((System.Web.UI.ExtenderControl)(CalendarExtender1)).TargetControlID = "txt_fromdate";
+        CalendarExtender1.TargetControlID = "txt_fromdate";
         ((AjaxControlToolkit.CalendarExtender)(CalendarExtender1)).CssClass = "cal_Theme1 ajax__calendar_active";
         return CalendarExtender1;
     }
@@ -508,7 +508,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_to;
         lbl_to = new System.Web.UI.WebControls.Label();
         this.lbl_to = lbl_to;
-        lbl_to.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_to.ApplyStyleSheetSkin(this);
         lbl_to.ID = "lbl_to";
         ((System.Web.UI.IAttributeAccessor)(lbl_to)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_to.Text = "To:";
@@ -521,7 +521,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_todate;
         txt_todate = new System.Web.UI.WebControls.TextBox();
         this.txt_todate = txt_todate;
-        txt_todate.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_todate.ApplyStyleSheetSkin(this);
         txt_todate.ID = "txt_todate";
         ((System.Web.UI.IAttributeAccessor)(txt_todate)).SetAttribute("Style", "height: 20px; width: 75px;");
         ((System.Web.UI.IAttributeAccessor)(txt_todate)).SetAttribute("onchange", "return checkDate()");
@@ -534,10 +534,10 @@ public partial class requestmod_gatepassentryexit_aspx
         AjaxControlToolkit.CalendarExtender CalendarExtender2;
         CalendarExtender2 = new AjaxControlToolkit.CalendarExtender();
         this.CalendarExtender2 = CalendarExtender2;
-        CalendarExtender2.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-        ((System.Web.UI.Control)(CalendarExtender2)).ID = "CalendarExtender2";
+        CalendarExtender2.ApplyStyleSheetSkin(this);
+        CalendarExtender2.ID = "CalendarExtender2";
         ((AjaxControlToolkit.CalendarExtender)(CalendarExtender2)).Format = "dd/MM/yyyy";
-        ((System.Web.UI.ExtenderControl)(CalendarExtender2)).TargetControlID = "txt_todate";
+        CalendarExtender2.TargetControlID = "txt_todate";
         ((AjaxControlToolkit.CalendarExtender)(CalendarExtender2)).CssClass = "cal_Theme1 ajax__calendar_active";
         return CalendarExtender2;
     }
@@ -548,7 +548,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_error1;
         lbl_error1 = new System.Web.UI.WebControls.Label();
         this.lbl_error1 = lbl_error1;
-        lbl_error1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_error1.ApplyStyleSheetSkin(this);
         lbl_error1.ID = "lbl_error1";
         // A label with Visible=false is not rendered at all. Server code must set Visible to true
         // along with the text before an error can appear.
@@ -563,7 +563,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_leatype;
         lbl_leatype = new System.Web.UI.WebControls.Label();
         this.lbl_leatype = lbl_leatype;
-        lbl_leatype.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_leatype.ApplyStyleSheetSkin(this);
         lbl_leatype.ID = "lbl_leatype";
         ((System.Web.UI.IAttributeAccessor)(lbl_leatype)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_leatype.Text = "Leave Type:";
@@ -576,7 +576,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.TextBox txt_leatype;
         txt_leatype = new System.Web.UI.WebControls.TextBox();
         this.txt_leatype = txt_leatype;
-        txt_leatype.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        txt_leatype.ApplyStyleSheetSkin(this);
         txt_leatype.ID = "txt_leatype";
         txt_leatype.CssClass = "txtcaps txtheight2";
         return txt_leatype;
@@ -588,7 +588,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Button Butngo;
         Butngo = new System.Web.UI.WebControls.Button();
         this.Butngo = Butngo;
-        Butngo.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        Butngo.ApplyStyleSheetSkin(this);
         Butngo.ID = "Butngo";
         Butngo.CssClass = "textbox btn2";
         Butngo.Text = "Pervious Leave Details";
@@ -606,7 +606,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_preleave;
         lbl_preleave = new System.Web.UI.WebControls.Label();
         this.lbl_preleave = lbl_preleave;
-        lbl_preleave.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_preleave.ApplyStyleSheetSkin(this);
         lbl_preleave.ID = "lbl_preleave";
         ((System.Web.UI.IAttributeAccessor)(lbl_preleave)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_preleave.Text = "Previous Leaves";
@@ -619,7 +619,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Label lbl_regvisit;
         lbl_regvisit = new System.Web.UI.WebControls.Label();
         this.lbl_regvisit = lbl_regvisit;
-        lbl_regvisit.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        lbl_regvisit.ApplyStyleSheetSkin(this);
         lbl_regvisit.ID = "lbl_regvisit";
         ((System.Web.UI.IAttributeAccessor)(lbl_regvisit)).SetAttribute("Style", "top: 10px; left: 6px;");
         lbl_regvisit.Text = "Registered Visitors";
@@ -632,7 +632,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Image imageregvisitfar;
         imageregvisitfar = new System.Web.UI.WebControls.Image();
         this.imageregvisitfar = imageregvisitfar;
-        imageregvisitfar.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        imageregvisitfar.ApplyStyleSheetSkin(this);
         imageregvisitfar.ID = "imageregvisitfar";
         imageregvisitfar.ToolTip = "regvisit1 Photo";
         // The image starts with no URL. Server code must set ImageUrl before a visitor photo is
@@ -648,7 +648,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.ImageButton ImageButton3;
         ImageButton3 = new System.Web.UI.WebControls.ImageButton();
         this.ImageButton3 = ImageButton3;
-        ImageButton3.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        ImageButton3.ApplyStyleSheetSkin(this);
         ImageButton3.ID = "ImageButton3";
         // Clicking posts back to btn_Question_Bank_popup3_Click. The inline style places the icon
         // with absolute positioning and negative margins, so its position depends on the
@@ -668,7 +668,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Image imageregvisitmon;
         imageregvisitmon = new System.Web.UI.WebControls.Image();
         this.imageregvisitmon = imageregvisitmon;
-        imageregvisitmon.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        imageregvisitmon.ApplyStyleSheetSkin(this);
         imageregvisitmon.ID = "imageregvisitmon";
         imageregvisitmon.ToolTip = "regvisit2 Photo";
         // This is empty until the server sets it, like imageregvisitfar.
@@ -683,7 +683,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.ImageButton ImageButton1;
         ImageButton1 = new System.Web.UI.WebControls.ImageButton();
         this.ImageButton1 = ImageButton1;
-        ImageButton1.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        ImageButton1.ApplyStyleSheetSkin(this);
         ImageButton1.ID = "ImageButton1";
         ImageButton1.Visible = true;
         ImageButton1.Width = System.Web.UI.WebControls.Unit.Pixel(40);
@@ -702,7 +702,7 @@ public partial class requestmod_gatepassentryexit_aspx
         System.Web.UI.WebControls.Image imageregvisitgaur;
         imageregvisitgaur = new System.Web.UI.WebControls.Image();
         this.imageregvisitgaur = imageregvisitgaur;
-        imageregvisitgaur.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        imageregvisitgaur.ApplyStyleSheetSkin(this);
         imageregvisitgaur.ID = "imageregvisitgaur";
         imageregvisitgaur.ToolTip = "regvisit3 Photo";
         // This is empty until the server sets it, like the other visitor photos.

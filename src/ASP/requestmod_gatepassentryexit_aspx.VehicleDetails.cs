@@ -23,7 +23,7 @@ namespace ASP {
 			// txt_insurstatus, txt_fcstatus, txt_licstatus, txt_depart and txt_design. It sets
 			// this box apart from the plain ones like txt_expctdate. Change them together so the
 			// look stays consistent.
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		
@@ -106,7 +106,7 @@ namespace ASP {
 			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_driver1";
 			@__ctrl.CssClass = "txtcaps txtheight3";
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		
@@ -130,7 +130,7 @@ namespace ASP {
 			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_insurstatus";
 			@__ctrl.CssClass = "txtcaps txtheight";
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		
@@ -197,7 +197,7 @@ namespace ASP {
 			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_fcstatus";
 			@__ctrl.CssClass = "txtcaps txtheight";
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		
@@ -265,7 +265,7 @@ namespace ASP {
 			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_licstatus";
 			@__ctrl.CssClass = "txtcaps txtheight";
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		
@@ -367,7 +367,7 @@ namespace ASP {
 			// The department box sets only the txtcaps class and fixes its width at 200 px, unlike
 			// the other boxes here.
 			@__ctrl.Width = new global::System.Web.UI.WebControls.Unit(200, global::System.Web.UI.WebControls.UnitType.Pixel);
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		
@@ -391,7 +391,7 @@ namespace ASP {
 			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_design";
 			@__ctrl.CssClass = "txtcaps txtheight4";
-			@__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+			@__ctrl.BackColor = InputBackColor;
 			return @__ctrl;
 		}
 		

@@ -434,7 +434,7 @@ namespace ASP
             textBox.CssClass = "txtcaps txtheight5";
             // The pale yellow background marks the supplier fields: address, name, city and
             // district. The colour is repeated on each of them, so keep them matching.
-            textBox.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            textBox.BackColor = InputBackColor;
             return textBox;
         }
 
@@ -456,7 +456,7 @@ namespace ASP
             textBox.ApplyStyleSheetSkin(this);
             textBox.ID = "txt_suppliername";
             textBox.CssClass = "txtcaps txtheight5";
-            textBox.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            textBox.BackColor = InputBackColor;
             return textBox;
         }
 
@@ -478,7 +478,7 @@ namespace ASP
             textBox.ApplyStyleSheetSkin(this);
             textBox.ID = "txt_city1";
             textBox.CssClass = "txtcaps txtheight3";
-            textBox.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            textBox.BackColor = InputBackColor;
             return textBox;
         }
 
@@ -500,7 +500,7 @@ namespace ASP
             textBox.ApplyStyleSheetSkin(this);
             textBox.ID = "txt_dist";
             textBox.CssClass = "txtcaps txtheight3";
-            textBox.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
+            textBox.BackColor = InputBackColor;
             return textBox;
         }
 

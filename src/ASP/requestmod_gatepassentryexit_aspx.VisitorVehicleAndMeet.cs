@@ -185,8 +185,8 @@ namespace ASP {
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             this.acext_visitormeetstaffid = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "acext_visitormeetstaffid";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "acext_visitormeetstaffid";
             // With an empty delimiter set, the whole box text is treated as one search term
             // instead of being split into several.
             @__ctrl.DelimiterCharacters = "";
@@ -204,7 +204,7 @@ namespace ASP {
             // An empty ServicePath makes the toolkit call ServiceMethod as a page method of this
             // page, so that method must exist on the page as a static web method.
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_visitormeetstaffid";
+            @__ctrl.TargetControlID = "txt_visitormeetstaffid";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -240,8 +240,8 @@ namespace ASP {
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             this.acext_visitormeetstaffname = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "acext_visitormeetstaffname";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "acext_visitormeetstaffname";
             @__ctrl.DelimiterCharacters = "";
             ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
             // The office name box also uses this service method, so changing what it returns
@@ -252,7 +252,7 @@ namespace ASP {
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_visitormeetstaffname";
+            @__ctrl.TargetControlID = "txt_visitormeetstaffname";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -280,7 +280,7 @@ namespace ASP {
             @__ctrl.ID = "txt_visitormeetstaffdept";
             // The ARGB values 255, 255, 204 give a pale yellow background. It marks this box apart
             // from the boxes the user types into.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             @__ctrl.CssClass = "txtcaps txtheight3";
             return @__ctrl;
         }
@@ -304,7 +304,7 @@ namespace ASP {
             this.txt_visitormeetstaffdesg = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_visitormeetstaffdesg";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             @__ctrl.CssClass = "txtcaps txtheight2";
             return @__ctrl;
         }
@@ -394,8 +394,8 @@ namespace ASP {
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             this.acext_visitormeetoffname = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "acext_visitormeetoffname";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "acext_visitormeetoffname";
             @__ctrl.DelimiterCharacters = "";
             ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
             @__ctrl.ServiceMethod = "getstaffnamewithdept";
@@ -404,7 +404,7 @@ namespace ASP {
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_visitormeetoffname";
+            @__ctrl.TargetControlID = "txt_visitormeetoffname";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -433,7 +433,7 @@ namespace ASP {
             // A width of 200 pixels is written as an inline style, so it overrides any width the
             // txtheight4 class sets.
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             @__ctrl.CssClass = "txtcaps txtheight4";
             return @__ctrl;
         }
@@ -457,7 +457,7 @@ namespace ASP {
             this.txt_visitormeetoffdesg = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_visitormeetoffdesg";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = InputBackColor;
             @__ctrl.CssClass = "txtcaps txtheight3";
             return @__ctrl;
         }
