@@ -299,12 +299,12 @@ public partial class GatePassEntryExit
         txt_studrelation.Text = relation;
     }
 
-    protected void btn_Question_Bank_popup3_Click(object sender, ImageClickEventArgs e)
+    protected void ImageButton3_Click(object sender, ImageClickEventArgs e)
     {
         TakeVisitor("Father_Name", "Father");
     }
 
-    protected void btn_Question_Bank_popup_Click(object sender, ImageClickEventArgs e)
+    protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
     {
         TakeVisitor("Mother_Name", "Mother");
     }

@@ -38,7 +38,7 @@ public sealed class BrowserTests : IDisposable
         return text;
     }
 
-    // J2, and a radio's panel after a postback
+    // Client script, and a radio's panel after a postback
     [Fact]
     public void StaffSectionOpensFillsFromLookupAndStopsAnEmptySave()
     {
@@ -68,7 +68,6 @@ public sealed class BrowserTests : IDisposable
         Assert.True(Id("div_staff").Displayed);
     }
 
-    // J4
     [Fact]
     public void VisitorSavedInIsTakenOutByItsGatePassNumber()
     {
@@ -101,7 +100,7 @@ public sealed class BrowserTests : IDisposable
         Assert.All(r, d => Assert.InRange(System.Convert.ToDouble(d), -2, 2));
     }
 
-    // J3: the replacement extenders in the browser, and check messages while typing
+    // The replacement extenders in the browser, and check messages while typing
     [Fact]
     public void SuggestionFilterAndCalendarWorkInTheBrowser()
     {

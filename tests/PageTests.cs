@@ -28,7 +28,6 @@ public class PageTests
         return int.Parse(m.Groups[1].Value);
     }
 
-    // J1
     [Fact]
     public void OpenPageSignedInShowsStaffCollegesDepartmentsAndSections()
     {
@@ -60,7 +59,6 @@ public class PageTests
         Assert.EndsWith("/home.aspx", response.Headers.Location.ToString());
     }
 
-    // J3
     [Fact]
     public void SuggestionsReturnStoredValuesStartingWithThePrefixUpToCount()
     {
@@ -79,7 +77,6 @@ public class PageTests
         Assert.Equal("{\"d\":null}", browser.PageMethod("getdetails", "{\"kind\":\"staffcode\",\"key\":\"NONE\"}"));
     }
 
-    // J4
     [Fact]
     public void VisitorEntryIsStoredWithGatePassNumber()
     {
@@ -107,7 +104,6 @@ public class PageTests
         Assert.Equal("Geetha N", browser.Value("txt_name4"));
     }
 
-    // J5
     [Fact]
     public void AdmittedStudentVisitIsStored()
     {
@@ -140,7 +136,6 @@ public class PageTests
         Assert.Equal("Father", browser.Value("txt_studrelation"));
     }
 
-    // J6
     [Fact]
     public void StaffExitByInstitutionTransportIsStored()
     {
@@ -169,7 +164,6 @@ public class PageTests
         Assert.Equal("10/12/2026", browser.Value("txt_staff_exp"));
     }
 
-    // J7
     [Fact]
     public void OrderedMaterialWithTwoItemsIsStored()
     {
@@ -201,7 +195,6 @@ public class PageTests
         Assert.Equal("Kumar", site.Scalar("select Name from GatePass where Gate_Pass_No = @n", ("@n", no)));
     }
 
-    // J8 and J9
     [Fact]
     public void DateAndTimeBoxesKeepGoodValuesAndResetBadOnes()
     {

@@ -650,7 +650,7 @@ public partial class requestmod_gatepassentryexit_aspx
         this.ImageButton3 = ImageButton3;
         ImageButton3.ApplyStyleSheetSkin(this);
         ImageButton3.ID = "ImageButton3";
-        // Clicking posts back to btn_Question_Bank_popup3_Click. The inline style places the icon
+        // Clicking posts back to ImageButton3_Click. The inline style places the icon
         // with absolute positioning and negative margins, so its position depends on the
         // surrounding markup.
         ImageButton3.Visible = true;
@@ -658,7 +658,7 @@ public partial class requestmod_gatepassentryexit_aspx
         ImageButton3.Height = System.Web.UI.WebControls.Unit.Pixel(40);
         ImageButton3.ImageUrl = "~/image/okimg.jpg";
         ((System.Web.UI.IAttributeAccessor)(ImageButton3)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: -11px; margin-left: -44px;");
-        ImageButton3.Click += new System.Web.UI.ImageClickEventHandler(this.btn_Question_Bank_popup3_Click);
+        ImageButton3.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton3_Click);
         return ImageButton3;
     }
 
@@ -691,8 +691,8 @@ public partial class requestmod_gatepassentryexit_aspx
         ImageButton1.ImageUrl = "~/image/okimg.jpg";
         ((System.Web.UI.IAttributeAccessor)(ImageButton1)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: -11px; margin-left: -34px;");
         // Same as ImageButton3, but with a different left margin, and it posts back to
-        // btn_Question_Bank_popup_Click.
-        ImageButton1.Click += new System.Web.UI.ImageClickEventHandler(this.btn_Question_Bank_popup_Click);
+        // ImageButton1_Click.
+        ImageButton1.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton1_Click);
         return ImageButton1;
     }
 
